@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ExitApp : MonoBehaviour {
+    public void QuitGame() {
+        Application.Quit();
+    }
+}

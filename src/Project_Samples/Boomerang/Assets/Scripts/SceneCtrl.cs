@@ -1,0 +1,8 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class SceneCtrl : MonoBehaviour {
+    public void SceneLoader(int SceneIndex) {
+        SceneManager.LoadScene(SceneIndex);
+    }
+}
