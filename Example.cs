@@ -1,4 +1,4 @@
-// The start: does Unity's part for one level.
+// Plays one level, doing Unity's part.
 using Newtonsoft.Json;
 using UnityEngine;
 
